@@ -1,0 +1,9 @@
+namespace UntypedAndStronglyTypedDatasetsDemo
+{
+    public partial class Demo
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.GridView GridView1;
+    }
+}

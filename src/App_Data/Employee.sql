@@ -1,0 +1,1 @@
+CREATE TABLE IF NOT EXISTS Employee (Emp_ID INT PRIMARY KEY, Name TEXT, Designation TEXT, Salary DECIMAL);
